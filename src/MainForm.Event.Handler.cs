@@ -1,9 +1,69 @@
 using System;
+using System.Reflection;
+using System.Windows.Forms;
 
 namespace SimpleOffset
 {
     public partial class MainForm
     {
+        /// <summary>
+        /// The player that owns the trigger built by Copy to trigger, 1 to 8.
+        /// </summary>
+        private int triggerOwner = 1;
+
+        /// <summary>
+        /// Copies the selected tab's condition and action boxes as one trigger. Like CopyResult,
+        /// a clipboard failure is skipped silently.
+        /// </summary>
+        private void CopyTriggerMenuItem_Click(object sender, EventArgs e)
+        {
+            int[] tabIndexes = { upgradeIndex, techIndex, upgradeAvailIndex, techAvailIndex, unitAvailIndex };
+            int index = tabIndexes[MainTabControl.SelectedIndex];
+            string trigger = string.Format("Trigger {{\r\n\tplayers = {{P{0}}},\r\n\tconditions = {{\r\n{1}\t}},\r\n\tactions = {{\r\n{2}\t}},\r\n}}",
+                triggerOwner, resultTextboxes[index].Text, resultTextboxes[index + 1].Text);
+
+            try
+            {
+                Clipboard.SetText(trigger);
+            }
+            catch
+            {
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Asks for the trigger's owner. Cancel, an empty entry or anything but 1 to 8 keeps the
+        /// current owner.
+        /// </summary>
+        private void TriggerOwnerMenuItem_Click(object sender, EventArgs e)
+        {
+            string answer = Microsoft.VisualBasic.Interaction.InputBox("트리거를 소유할 플레이어 번호를 입력하세요. (1 ~ 8)", "트리거 소유 플레이어 변경", triggerOwner.ToString());
+            int player;
+            if (int.TryParse(answer, out player) && player >= 1 && player <= 8)
+            {
+                triggerOwner = player;
+            }
+        }
+
+        private void UpgradeExplanationMenuItem_Click(object sender, EventArgs e)
+        {
+            string text = string.Format(
+                "업그레이드 하나는 플레이어마다 1바이트를 차지하며, 번호에 따라 두 표 중 하나에 있습니다.\n\n" +
+                "0 ~ {0}번: 첫 번째 표, 플레이어마다 {1}바이트\n" +
+                "{1} ~ {2}번: 두 번째 표, 플레이어마다 {3}바이트 ({1}번이 두 번째 표의 첫 바이트)\n\n" +
+                "업그레이드 레벨: 첫 번째 표 0x{4:X}, 두 번째 표 0x{5:X}\n" +
+                "업그레이드 사용: 첫 번째 표 0x{6:X}, 두 번째 표 0x{7:X}",
+                Constants.BwUpgradeID - 1, Constants.BwUpgradeID, Constants.UpgradeNum - 1, Constants.UpgradeNum - Constants.BwUpgradeID,
+                Constants.OgUpgradeLevelOffset, Constants.BwUpgradeLevelOffset, Constants.OgUpgradeAvailOffset, Constants.BwUpgradeAvailOffset);
+            MessageBox.Show(text, "업그레이드 내용", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void AboutMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(string.Format("SimpleOffset\n버전 {0}", Assembly.GetExecutingAssembly().GetName().Version), "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         /// <summary>
         /// The numeric box and the combo box of a slot mirror each other. Setting one raises the
         /// other's change handler, which writes the same value back. The echo stops there because

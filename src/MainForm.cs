@@ -8,6 +8,99 @@ namespace SimpleOffset
 {
     public partial class MainForm : Form
     {
+        // Per-slot controls and results. Slot n holds the designer's controls numbered n.
+        private NumericUpDown[] playerNumerics;
+        private NumericUpDown[] numberNumerics;
+        private ComboBox[] operatorComboboxes;
+        private TextBox[] offsetTextboxes;
+        private TextBox[] resultTextboxes;
+        private LinkedList<Elements>[] resultTexts;
+        private CheckBox[] indentCheckBoxes;
+        private CheckBox[] epdCheckBoxes;
+        private RadioButton[] decimalRadioButtons;
+        private CheckBox[] eudxCheckBoxes;
+
+        // Per-pair tables, indexed by slot / 2: first table, second table, first id of the
+        // second table, and the number of ids.
+        private int[] ogOffset;
+        private int[] bwOffset;
+        private int[] bwID;
+        private int[] idNum;
+
+        public MainForm()
+        {
+            InitializeComponent();
+
+            playerNumerics = new NumericUpDown[] { PlayerNumeric0, PlayerNumeric1, PlayerNumeric2, PlayerNumeric3, PlayerNumeric4, PlayerNumeric5, PlayerNumeric6, PlayerNumeric7, PlayerNumeric8, PlayerNumeric9 };
+            objectNumerics = new NumericUpDown[] { ObjectNumeric0, ObjectNumeric1, ObjectNumeric2, ObjectNumeric3, ObjectNumeric4, ObjectNumeric5, ObjectNumeric6, ObjectNumeric7, ObjectNumeric8, ObjectNumeric9 };
+            numberNumerics = new NumericUpDown[] { NumberNumeric0, NumberNumeric1, NumberNumeric2, NumberNumeric3, NumberNumeric4, NumberNumeric5, NumberNumeric6, NumberNumeric7, NumberNumeric8, NumberNumeric9 };
+            objectComboboxes = new ComboBox[] { ObjectCombobox0, ObjectCombobox1, ObjectCombobox2, ObjectCombobox3, ObjectCombobox4, ObjectCombobox5, ObjectCombobox6, ObjectCombobox7, ObjectCombobox8, ObjectCombobox9 };
+            operatorComboboxes = new ComboBox[] { OperatorCombobox0, OperatorCombobox1, OperatorCombobox2, OperatorCombobox3, OperatorCombobox4, OperatorCombobox5, OperatorCombobox6, OperatorCombobox7, OperatorCombobox8, OperatorCombobox9 };
+            offsetTextboxes = new TextBox[] { OffsetTextbox0, OffsetTextbox1, OffsetTextbox2, OffsetTextbox3, OffsetTextbox4, OffsetTextbox5, OffsetTextbox6, OffsetTextbox7, OffsetTextbox8, OffsetTextbox9 };
+            resultTextboxes = new TextBox[] { ResultTextbox0, ResultTextbox1, ResultTextbox2, ResultTextbox3, ResultTextbox4, ResultTextbox5, ResultTextbox6, ResultTextbox7, ResultTextbox8, ResultTextbox9 };
+            indentCheckBoxes = new CheckBox[] { IndentCheckbox0, IndentCheckbox1, IndentCheckbox2, IndentCheckbox3, IndentCheckbox4, IndentCheckbox5, IndentCheckbox6, IndentCheckbox7, IndentCheckbox8, IndentCheckbox9 };
+            epdCheckBoxes = new CheckBox[] { EpdCheckbox0, EpdCheckbox1, EpdCheckbox2, EpdCheckbox3, EpdCheckbox4, EpdCheckbox5, EpdCheckbox6, EpdCheckbox7, EpdCheckbox8, EpdCheckbox9 };
+            decimalRadioButtons = new RadioButton[] { DecimalRadiobutton0, DecimalRadiobutton1, DecimalRadiobutton2, DecimalRadiobutton3, DecimalRadiobutton4, DecimalRadiobutton5, DecimalRadiobutton6, DecimalRadiobutton7, DecimalRadiobutton8, DecimalRadiobutton9 };
+            eudxCheckBoxes = new CheckBox[] { EudxCheckbox0, EudxCheckbox1, EudxCheckbox2, EudxCheckbox3, EudxCheckbox4, EudxCheckbox5, EudxCheckbox6, EudxCheckbox7, EudxCheckbox8, EudxCheckbox9 };
+
+            upgradeIndex = 0;
+            techIndex = 2;
+            upgradeAvailIndex = 4;
+            techAvailIndex = 6;
+            unitAvailIndex = 8;
+
+            // Pairs in slot order: upgrade level, tech level, upgrade available, tech available,
+            // unit available. All units sit in the first table.
+            ogOffset = new int[Constants.MaxTab] { Constants.OgUpgradeLevelOffset, Constants.OgTechLevelOffset, Constants.OgUpgradeAvailOffset, Constants.OgTechAvailOffset, Constants.UnitAvailOffset };
+            bwOffset = new int[Constants.MaxTab] { Constants.BwUpgradeLevelOffset, Constants.BwTechLevelOffset, Constants.BwUpgradeAvailOffset, Constants.BwTechAvailOffset, Constants.UnitAvailOffset };
+            bwID = new int[Constants.MaxTab] { Constants.BwUpgradeID, Constants.BwTechID, Constants.BwUpgradeID, Constants.BwTechID, Constants.UnitNum };
+            idNum = new int[Constants.MaxTab] { Constants.UpgradeNum, Constants.TechNum, Constants.UpgradeNum, Constants.TechNum, Constants.UnitNum };
+            string[] objectLists = new string[Constants.MaxTab] { "Upgrade.txt", "Tech.txt", "Upgrade.txt", "Tech.txt", "Unit.txt" };
+
+            for (int type = 0; type < Constants.MaxTab; type++)
+            {
+                int last = ReadTextData(type, objectLists[type]);
+                objectNumerics[(type * 2) + 0].Maximum = last;
+                objectNumerics[(type * 2) + 1].Maximum = last;
+            }
+
+            resultTexts = new LinkedList<Elements>[Constants.MaxTab * 2];
+            for (int index = 0; index < resultTexts.Length; index++)
+            {
+                resultTexts[index] = new LinkedList<Elements>();
+                operatorComboboxes[index].SelectedIndex = 0;
+                objectComboboxes[index].SelectedIndex = 0;
+            }
+        }
+
+        /// <summary>
+        /// 선택한 항목의 1번 플레이어 주소를 오프셋 상자에 표시
+        /// </summary>
+        /// <param name="index">인폼번호</param>
+        /// <param name="objectNumber">항목 번호</param>
+        private void ChangeStartOffset(int index, int objectNumber)
+        {
+            int arrIdx = index / 2;
+            int offset = objectNumber < bwID[arrIdx] ? ogOffset[arrIdx] + objectNumber : bwOffset[arrIdx] + objectNumber - bwID[arrIdx];
+            offsetTextboxes[index].Text = string.Format("0x{0:X}", offset);
+        }
+
+        /// <summary>
+        /// 주소를 EPD 번호로 변환. 0x58A364보다 낮은 주소는 음수 번호가 됨
+        /// </summary>
+        private uint EPD(uint offset)
+        {
+            return (uint)(((int)offset - 0x58A364) / 4);
+        }
+
+        /// <summary>
+        /// 인폼의 연산자 목록에서 선택한 연산자 이름
+        /// </summary>
+        private string GetOperatorString(int index, int comparison)
+        {
+            return operatorComboboxes[index].Items[comparison].ToString();
+        }
+
         /// <summary>
         /// 특정 인폼에 대한 연산 결과 산출
         /// </summary>

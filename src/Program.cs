@@ -466,11 +466,14 @@ namespace SimpleOffset
 			this.CopyTriggerMenuItem.Name = "CopyTriggerMenuItem";
 			this.CopyTriggerMenuItem.Size = new Size(235, 22);
 			this.CopyTriggerMenuItem.Text = "트리거로 복사 (Ctrl + E)";
+			this.CopyTriggerMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.E)));
+			this.CopyTriggerMenuItem.ShowShortcutKeys = false;
 			this.CopyTriggerMenuItem.Click += new EventHandler(this.CopyTriggerMenuItem_Click);
 
 			this.TriggerOwnerMenuItem.Name = "TriggerOwnerMenuItem";
 			this.TriggerOwnerMenuItem.Size = new Size(235, 22);
 			this.TriggerOwnerMenuItem.Text = "트리거 소유 플레이어 변경";
+			this.TriggerOwnerMenuItem.Click += new EventHandler(this.TriggerOwnerMenuItem_Click);
 
 			this.HelpMenu.DropDownItems.AddRange(new ToolStripItem[] {
 			this.UpgradeExplanationMenuItem,
@@ -998,5 +1001,19 @@ namespace SimpleOffset
 		}
 		#endregion
 
+	}
+
+	static class Program
+	{
+		/// <summary>
+		/// 해당 애플리케이션의 주 진입점입니다.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new MainForm());
+		}
 	}
 }
