@@ -299,9 +299,11 @@ namespace SimpleOffset
                     // Entries merge only when they share an offset and operator and their masks
                     // have no common bits. Disjoint masks make OR equal to the sum. For example,
                     // 0x000000FF and 0x0000FF00 become 0x0000FFFF, and their numbers add without
-                    // carrying, since each occupies its own byte.
+                    // carrying, since each occupies its own byte. A condition merges only for
+                    // Exactly: a merged AtLeast or AtMost compares the whole word, not each byte.
                     if (elements.Offset == elements1.Offset &&
                         elements.Op == elements1.Op &&
+                        (index % 2 == 1 || elements.Op == 0) &&
                         elements.Mask != elements1.Mask &&
                         (elements.Mask | elements1.Mask) == (elements.Mask + elements1.Mask))
                     {

@@ -6,7 +6,7 @@ namespace SimpleOffset.Tests
 {
     public class MainFormTests
     {
-        private const int Exactly = 0, AtLeast = 1, SetTo = 0, Add = 1;
+        private const int Exactly = 0, AtLeast = 1, AtMost = 2, SetTo = 0, Add = 1;
 
         [Fact]
         public void WindowHasFiveTabsEachWithBothHalves()
@@ -55,6 +55,18 @@ namespace SimpleOffset.Tests
                 Assert.Equal("SetMemory(0x58F330, SetTo, 3);\r\nSetMemory(0x58F330, SetTo, 512);\r\n", window.Box(1));
                 window.Click("JoinButton", 1);
                 Assert.Equal("SetMemory(0x58F330, SetTo, 515);\r\n", window.Box(1));
+
+                // Conditions join only for Exactly: a merged AtLeast or AtMost would compare the whole
+                // word, not each byte.
+                window.Add(0, 1, 50, AtLeast, 3);
+                window.Add(0, 1, 51, AtLeast, 2);
+                window.Add(0, 1, 52, AtMost, 1);
+                window.Add(0, 1, 53, AtMost, 1);
+                window.Add(0, 1, 50, Exactly, 3);
+                window.Add(0, 1, 51, Exactly, 2);
+                window.Click("JoinButton", 0);
+                Assert.Equal("Memory(0x58F330, AtLeast, 3);\r\nMemory(0x58F330, AtLeast, 512);\r\nMemory(0x58F330, AtMost, 65536);\r\n" +
+                    "Memory(0x58F330, AtMost, 16777216);\r\nMemory(0x58F330, Exactly, 515);\r\n", window.Box(0));
             }
         }
 
