@@ -5,7 +5,8 @@ namespace SimpleOffset
     public partial class MainForm : Form
     {
         /// <summary>
-        /// Lays out tab 4's output controls and both tech-tab builders.
+        /// Lays out the rest of the upgrade available condition half and the tech available tab
+        /// up to its condition's Join button, where InitializeComponentPart5 continues.
         /// </summary>
         private void InitializeComponentPart4()
         {

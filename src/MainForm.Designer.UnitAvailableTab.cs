@@ -3,7 +3,9 @@ namespace SimpleOffset
     public partial class MainForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Continues control setup; the player number inputs accept only 1 to 12.
+        /// Lays out the rest of the tech available condition half and the unit available tab up to
+        /// its condition's hexadecimal option, where InitializeComponentPart6 continues. The
+        /// player number inputs accept only 1 to 12.
         /// </summary>
         private void InitializeComponentPart5()
         {

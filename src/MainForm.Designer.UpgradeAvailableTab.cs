@@ -4,7 +4,9 @@ namespace SimpleOffset {
 
     public partial class MainForm : Form {
         /// <summary>
-        /// Player spinners allow 1 to 12, value spinners 0 to 255.
+        /// Lays out the rest of the tech condition half and the upgrade available tab up to its
+        /// condition's value label, where InitializeComponentPart4 continues. Player spinners
+        /// allow 1 to 12, value spinners 0 to 255.
         /// </summary>
         private void InitializeComponentPart3() {
             this.PlayerNumeric2.Anchor = ((AnchorStyles)((AnchorStyles.Left | AnchorStyles.Right)));

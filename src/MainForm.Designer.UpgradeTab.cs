@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Timers;
 using System.Windows.Forms;
 
 namespace SimpleOffset
@@ -10,8 +8,9 @@ namespace SimpleOffset
 	{
 		#region Designer
 		/// <summary>
-		/// Layout and numeric init are suspended first, so settings apply without intermediate
-		/// relayouts.
+		/// Creates every control, then lays out the menu, the tab control and the upgrade tab's
+		/// action half; InitializeComponentPart2 continues. Layout and numeric init are suspended
+		/// first, so settings apply without intermediate relayouts.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -1001,19 +1000,5 @@ namespace SimpleOffset
 		}
 		#endregion
 
-	}
-
-	static class Program
-	{
-		/// <summary>
-		/// 해당 애플리케이션의 주 진입점입니다.
-		/// </summary>
-		[STAThread]
-		static void Main()
-		{
-			Application.EnableVisualStyles();
-			Application.SetCompatibleTextRenderingDefault(false);
-			Application.Run(new MainForm());
-		}
 	}
 }
