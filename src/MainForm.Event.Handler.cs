@@ -222,9 +222,9 @@ namespace SimpleOffset
         }
 
         /// <summary>
-        /// Control suffix numbers do not follow array positions: controls 8 and 9 use
-        /// unitAvailIndex and unitAvailIndex + 1. Handlers find their slot only through the index
-        /// fields, so moving a slot in the arrays means changing the field, not the handlers.
+        /// Controls 8 and 9 use unitAvailIndex and unitAvailIndex + 1. Handlers find their slot only
+        /// through the index fields, so moving a slot in the arrays means changing the field, not
+        /// the handlers.
         /// </summary>
         private void ObjectNumeric8_ValueChanged(object sender, EventArgs e)
         {

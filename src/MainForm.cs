@@ -14,7 +14,7 @@ namespace SimpleOffset
         private ComboBox[] operatorComboboxes;
         private TextBox[] offsetTextboxes;
         private TextBox[] resultTextboxes;
-        private LinkedList<Elements>[] resultTexts;
+        private LinkedList<Elements>[] resultElements;
         private CheckBox[] indentCheckBoxes;
         private CheckBox[] epdCheckBoxes;
         private RadioButton[] decimalRadioButtons;
@@ -64,10 +64,10 @@ namespace SimpleOffset
                 objectNumerics[(type * 2) + 1].Maximum = last;
             }
 
-            resultTexts = new LinkedList<Elements>[Constants.MaxTab * 2];
-            for (int index = 0; index < resultTexts.Length; index++)
+            resultElements = new LinkedList<Elements>[Constants.MaxTab * 2];
+            for (int index = 0; index < resultElements.Length; index++)
             {
-                resultTexts[index] = new LinkedList<Elements>();
+                resultElements[index] = new LinkedList<Elements>();
                 operatorComboboxes[index].SelectedIndex = 0;
                 objectComboboxes[index].SelectedIndex = 0;
             }
@@ -120,30 +120,30 @@ namespace SimpleOffset
             int comparison = operatorComboboxes[index].SelectedIndex;
             uint number = (byte)numberNumerics[index].Value;
 
-            uint retOffset;
+            uint byteOffset;
             // Items below bwID use the first table, with a stride of bwID per player. The rest use
             // the second table, with a stride of idNum - bwID, and their number is rebased by
             // bwID.
             if (objectNum < bwID[arrIdx])
             {
-                retOffset = (uint)(ogOffset[arrIdx] + (bwID[arrIdx] * player) + objectNum);
+                byteOffset = (uint)(ogOffset[arrIdx] + (bwID[arrIdx] * player) + objectNum);
             }
             else
             {
-                retOffset = (uint)(bwOffset[arrIdx] + ((idNum[arrIdx] - bwID[arrIdx]) * player) + objectNum - bwID[arrIdx]);
+                byteOffset = (uint)(bwOffset[arrIdx] + ((idNum[arrIdx] - bwID[arrIdx]) * player) + objectNum - bwID[arrIdx]);
             }
 
             // The item's byte address is split into a 4-byte-aligned offset and a byte lane. For
             // example, 0x1003 gives offN 3, offset 0x1000, mask 0xFF000000, and the value shifted
             // left by 24. The value is a single byte, so the shift stays within 32 bits.
-            int offN = (int)retOffset % 4;
-            uint offset = (uint)(retOffset - offN);
+            int offN = (int)byteOffset % 4;
+            uint offset = (uint)(byteOffset - offN);
             uint mask = (uint)(255 << (offN * 8));
             number <<= (offN * 8);
 
-            if (resultTexts[index].Count < maxLines[index % 2])
+            if (resultElements[index].Count < maxLines[index % 2])
             {
-                resultTexts[index].AddLast(new Elements(offset, comparison, number, mask));
+                resultElements[index].AddLast(new Elements(offset, comparison, number, mask));
 
                 resultTextboxes[index].Text += GetResultString(index, offset, comparison, number, mask);
             }
@@ -233,7 +233,7 @@ namespace SimpleOffset
             resultTextboxes[index].Text = string.Empty;
 
             // 체인 리스트의 각 노드에 대하여 명령어 텍스트 재형성 시작
-            foreach (var element in resultTexts[index])
+            foreach (var element in resultElements[index])
             {
                 uint offset = element.Offset;
                 int op = element.Op;
@@ -246,9 +246,9 @@ namespace SimpleOffset
 
         private bool RemoveResult(int index)
         {
-            if (resultTexts[index].Count > 0)
+            if (resultElements[index].Count > 0)
             {
-                resultTexts[index].RemoveLast();
+                resultElements[index].RemoveLast();
                 string textboxText = resultTextboxes[index].Text;
                 // Every line ends in "\r\n". Cutting at the last "\r" and then just past the
                 // previous "\n" drops only the last line. With a single line, LastIndexOf returns
@@ -287,32 +287,32 @@ namespace SimpleOffset
         /// <param name="index"></param>
         private void JoinResult(int index)
         {
-            for (LinkedListNode<Elements> node = resultTexts[index].First; node != null; node = node.Next)
+            for (LinkedListNode<Elements> node = resultElements[index].First; node != null; node = node.Next)
             {
                 Elements elements = node.Value;
                 LinkedListNode<Elements> next = node;
                 
                 while ((next = next.Next) != null)
                 {
-                    Elements elements1 = next.Value;
+                    Elements nextElements = next.Value;
 
                     // Entries merge only when they share an offset and operator and their masks
                     // have no common bits. Disjoint masks make OR equal to the sum. For example,
                     // 0x000000FF and 0x0000FF00 become 0x0000FFFF, and their numbers add without
                     // carrying, since each occupies its own byte. A condition merges only for
                     // Exactly: a merged AtLeast or AtMost compares the whole word, not each byte.
-                    if (elements.Offset == elements1.Offset &&
-                        elements.Op == elements1.Op &&
+                    if (elements.Offset == nextElements.Offset &&
+                        elements.Op == nextElements.Op &&
                         (index % 2 == 1 || elements.Op == 0) &&
-                        elements.Mask != elements1.Mask &&
-                        (elements.Mask | elements1.Mask) == (elements.Mask + elements1.Mask))
+                        elements.Mask != nextElements.Mask &&
+                        (elements.Mask | nextElements.Mask) == (elements.Mask + nextElements.Mask))
                     {
-                        uint number = elements.Number + elements1.Number;
-                        uint mask = elements.Mask + elements1.Mask;
+                        uint number = elements.Number + nextElements.Number;
+                        uint mask = elements.Mask + nextElements.Mask;
 
-                        LinkedListNode<Elements> newNode = resultTexts[index].AddBefore(node, new Elements(elements.Offset, elements.Op, number, mask));
-                        resultTexts[index].Remove(node);
-                        resultTexts[index].Remove(next);
+                        LinkedListNode<Elements> newNode = resultElements[index].AddBefore(node, new Elements(elements.Offset, elements.Op, number, mask));
+                        resultElements[index].Remove(node);
+                        resultElements[index].Remove(next);
 
                         // The merged node takes the place of the old pair, and scanning continues
                         // after it, so a third lane at the same offset can join too. Nodes before
@@ -332,7 +332,7 @@ namespace SimpleOffset
         /// <summary>
         /// 다른 메서드들만으로는 처리할 수 없는 특수적인 경우를 봉합할 수 있도록, 텍스트 파일을 읽어 들이고 콤보박스에 추가해주는 메서드
         /// </summary>
-        /// <param name="type">읽을 정보의 종류(0 -> plrp(각종 사용자/적/중립), 1 -> swbw(기본 모드 스위치)/rswbw(리마스터 모드 스위치))</param>
+        /// <param name="type">읽을 목록의 탭 번호(0 -> 업그레이드, 1 -> 테크, 2 -> 업그레이드 사용, 3 -> 테크 사용, 4 -> 유닛 사용)</param>
         /// <param name="fileName">읽을 텍스트 파일의 이름(폴더에 포함하지 않음!!! 주의)</param>
         /// <returns>읽어들인 파일의 마지막 항목의 번호</returns>
         public int ReadTextData(int type, string fileName)
@@ -343,14 +343,14 @@ namespace SimpleOffset
             using (Stream stream = this.GetType().Assembly.GetManifestResourceStream("SimpleOffset." + fileName))
             using (StreamReader reader = new StreamReader(stream))
             {
-                string tmp;
-                while ((tmp = reader.ReadLine()) != null)
+                string line;
+                while ((line = reader.ReadLine()) != null)
                 {
                     try
                     {
                         builder.Clear();
                         builder.AppendFormat("[{0}] ", idx);
-                        builder.Append(tmp);
+                        builder.Append(line);
 
                         // Each line goes to both forms of the pair, prefixed "[n] " with its
                         // 0-based position.
