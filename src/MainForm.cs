@@ -112,7 +112,7 @@ namespace SimpleOffset
             int arrIdx = index / 2;
 
             // Conditions are limited to 16 lines and actions to 64.
-            int[] maxLines = new int[2] { 16, 64 };
+            int[] maxLines = new int[2] { Constants.MaxCondition, Constants.MaxAction };
 
             // The player control is 1-based, while the table stride is 0-based.
             int player = ((int)playerNumerics[index].Value) - 1;
@@ -235,12 +235,7 @@ namespace SimpleOffset
             // 체인 리스트의 각 노드에 대하여 명령어 텍스트 재형성 시작
             foreach (var element in resultElements[index])
             {
-                uint offset = element.Offset;
-                int op = element.Op;
-                uint number = element.Number;
-                uint mask = element.Mask;
-
-                resultTextboxes[index].Text += GetResultString(index, offset, op, number, mask);
+                resultTextboxes[index].Text += GetResultString(index, element.Offset, element.Op, element.Number, element.Mask);
             }
         }
 
